@@ -279,12 +279,13 @@ namespace CalleLia
 
         string LoadVersion()
         {
-            // Returns an empty string when the vrs marker file is absent. Otherwise it returns the
-            // first line of Paths, which is where the version is stored.
+            // Returns "0" when the vrs marker file is absent, since such settings are older than
+            // 13.2. Otherwise it returns the first line of Paths, which is where the version is
+            // stored.
             string myAppFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "TalmeniaArcade");
 
             if (!System.IO.File.Exists(myAppFolder + "\\vrs"))
-                return "";
+                return "0";
 
             StreamReader sr = new StreamReader(myAppFolder + "\\Paths");
             string settingline = sr.ReadLine();

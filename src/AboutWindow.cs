@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Forms;
+
+namespace CalleLia
+{
+    /// <summary>
+    /// Shows the program's name and its version, MainWindow.versiong.
+    /// </summary>
+    public partial class AboutWindow : Form
+    {
+        public AboutWindow()
+        {
+            InitializeComponent();
+            VersionLabel.Text = "Version " + MainWindow.versiong;
+        }
+
+        private void OKBtn_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
