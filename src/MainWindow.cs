@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.Diagnostics;
 using System.IO;
 using System.Media;
@@ -263,11 +264,10 @@ namespace CalleLia
             if (LoadSystems)
             {
                 loadSystemGamePaths();
-                // noConsoleRoms is set false whenever systems loading is on, whatever was found.
-                // The "no games" label therefore shows at the end only when systems loading is off
-                // and no arcade folder was usable.
-                noConsoleRoms = false;
             }
+            // noConsoleRoms is set from whether any system game row was listed; header rows are
+            // "null" and arcade rows "Arcade" in machineName.
+            noConsoleRoms = !machineName.Cast<object>().Any(m => m.ToString() != "Arcade" && m.ToString() != "null");
 
             if (noMAMERoms == true & (noConsoleRoms == true))
             {
@@ -308,8 +308,6 @@ namespace CalleLia
                 return;
             }
 
-            noMAMERoms = false;
-
             foreach (var fi in d.GetFiles("*"))
             {
                 // dir.txt in the arcade folder is not listed.
@@ -331,6 +329,8 @@ namespace CalleLia
                 LoadGameBase(names[0]);
 
             }
+            // Arcade rows come first, so an empty grid means no arcade game was listed.
+            noMAMERoms = Gamelist_Grid.RowCount == 0;
         }
 
         /// <summary>
@@ -762,11 +762,11 @@ namespace CalleLia
 
             int num;
             {
-                // The first line of Systems is a count. The loop starts at 1, so it reads num - 1
-                // records of five lines each: name, rom path, system command, media switch and
-                // enabled flag. Example: 3 reads 2 records, 10 lines.
+                // The first line of Systems is the number of records, each five lines: name, rom
+                // path, system command, media switch and enabled flag. Example: 3 reads 3 records,
+                // 15 lines.
                 num = Convert.ToInt32(tr.ReadLine());
-                for (i = 1; i < num; i++)
+                for (i = 0; i < num; i++)
                 {
                     string name = tr.ReadLine();
                     string RomPath = tr.ReadLine();
@@ -1379,7 +1379,7 @@ namespace CalleLia
                 PlayBeepFx();
 
             // Enter launches the selected row, the same as a double click or the Play button.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (useSoundFx)
                     PlayPowerUp();

@@ -17,7 +17,7 @@ namespace CalleLia.Resources
             PathToCheatTxt.Text = parentMamePath + "\\cheat";
             PathToBGFXTxt.Text = parentMamePath + "\\bgfx";
             PathToBIOSTxt.Text = parentMamePath + "\\bios";
-            PathToCFGTXT.Text = parentMamePath + "\\cgf";
+            PathToCFGTXT.Text = parentMamePath + "\\cfg";
             PathToCheatTxt.Text = parentMamePath + "\\cheat";
             PathToDiffTxt.Text = parentMamePath + "\\diff";
             PathToHashTxt.Text = parentMamePath + "\\hash";
@@ -295,11 +295,11 @@ namespace CalleLia.Resources
             if (!File.Exists(datadir + "\\Systems"))
                 return;
             TextReader fPath = new StreamReader(datadir + "\\Systems");
-            // The first line holds a row count, which SaveSystemGamePaths writes as the grid row
-            // count minus one. Each record is five lines, in the order name, system, game type,
+            // The first line holds the number of records, which SaveSystemGamePaths writes as the
+            // grid row count. Each record is five lines, in the order name, system, game type,
             // game path and state.
             var rows = Convert.ToInt32(fPath.ReadLine());
-            for (var i = 0; i < rows - 1; i++)
+            for (var i = 0; i < rows; i++)
             {
                 var systemName = fPath.ReadLine();
                 var System = fPath.ReadLine();
@@ -607,8 +607,8 @@ namespace CalleLia.Resources
 
             settingsLine = fSettings.ReadLine();
             if (settingsLine == "1")
-                httpserverOpt.Checked = false;
-            else httpserverOpt.Checked = true;
+                httpserverOpt.Checked = true;
+            else httpserverOpt.Checked = false;
 
             settingsLine = fSettings.ReadLine();
             if (settingsLine == "1")
@@ -851,9 +851,8 @@ namespace CalleLia.Resources
             Directory.CreateDirectory(datadir);
             // StreamWriter overwrites any existing Systems file completely.
             TextWriter fPath = new StreamWriter(datadir + "\\Systems");
-            // The count written is one less than the number of rows, but the loop below writes all
-            // rows. The loader relies on that count.
-            var count = ConsoleGrid.Rows.Count - 1;
+            // The count written is the number of rows, one record each, which both loaders read.
+            var count = ConsoleGrid.Rows.Count;
             fPath.WriteLine(count.ToString());
             for (var j = 0; j < ConsoleGrid.RowCount; j++)
             {

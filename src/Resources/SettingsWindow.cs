@@ -377,10 +377,8 @@ namespace CalleLia.Resources
             }
             else if (aspectRatio_CB.Checked)
             {
-                // Only a literal "0" is rejected. Text such as "00", or a blank field whose masked
-                // text is not exactly "0", passes this check, so the message claims more than the
-                // test enforces.
-                if (aspectWidth_Fld.Text == "0" || aspectHeight_Fld.Text == "0")
+                // A literal "0" or a blank field is rejected.
+                if (aspectWidth_Fld.Text == "0" || aspectHeight_Fld.Text == "0" || aspectWidth_Fld.Text.Trim() == "" || aspectHeight_Fld.Text.Trim() == "")
                 {
                     MessageBox.Show("Aspect Ratio cannot be 0 or blank.");
                     return;

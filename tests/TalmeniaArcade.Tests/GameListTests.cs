@@ -1,0 +1,105 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CalleLia.Resources;
+using NUnit.Framework;
+
+namespace CalleLia.Tests
+{
+    [TestFixture, RequiresSTA]
+    public class GameListTests : Ui
+    {
+        MainWindow main;
+        string W;
+
+        [SetUp]
+        public void ArcadeAndFourSystems()
+        {
+            W = Work;
+            Rom("roms/pacman.zip");
+            Rom("roms/dir.txt");
+            Rom("nes/Super Mario Bros.nes");
+            Rom("nes/readme.txt");
+            Rom("tg16/CDSuperSystemCard.zip");
+            Rom("tg16/bonk.cue");
+            Rom("tg16cd/Ys.cue");
+            Rom("aes/kof98.zip");
+            SaveSettings("Nintendo Entertainment System", W + "/nes", "TurboGrafx 16", W + "/tg16",
+                         "TurboGrafx 16 CD", W + "/tg16cd", "NEO-GEO AES", W + "/aes");
+            main = Start();
+        }
+
+        [Test]
+        public void ListsTitlesAndEachSystemUnderItsHeaderLeavingOutWrongFiles()
+        {
+            CollectionAssert.AreEqual(new[] { "Pac-Man (Midway)",
+                "***** Nintendo Entertainment System *****", "Super Mario Bros.nes",
+                "***** TurboGrafx 16 *****", "CDSuperSystemCard.zip",
+                "***** TurboGrafx 16 CD *****", "Ys.cue",
+                "***** NEO-GEO AES *****", "kof98" }, Rows(main));
+        }
+
+        [Test]
+        public void PlayDoubleClickAndEnterLaunchTheSelectedRow()
+        {
+            var grid = Get<DataGridView>(main, "Gamelist_Grid");
+            Select(main, "Pac-Man (Midway)");
+            Click(main, "PlayBtn");
+            Select(main, "Super Mario Bros.nes");
+            Raise(grid, "OnDoubleClick", System.EventArgs.Empty);
+            Select(main, "Ys.cue");
+            Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            Select(main, "kof98");
+            Click(main, "PlayBtn");
+            Select(main, "***** NEO-GEO AES *****");
+            Click(main, "PlayBtn");
+
+            var log = Logged();
+            Assert.AreEqual(4, log.Length, "the header row launches nothing");
+            StringAssert.StartsWith(W + "/roms\\pacman.zip -rompath " + W + "/roms;" + W + "/bios -cheatpath", log[0]);
+            StringAssert.Contains(" -throttle -speed 1.0 -numprocessors auto ", log[0]);
+            StringAssert.StartsWith("nes -cart " + W + "/nes\\Super Mario Bros.nes -rompath " + W + "/bios -cheatpath", log[1]);
+            StringAssert.StartsWith("pce -cdrom " + W + "/tg16cd\\Ys.cue -cart " + W + "/tg16\\CDSuperSystemCard.zip -rompath " + W + "/bios ", log[2]);
+            StringAssert.StartsWith("aes -cart kof98 -rompath " + W + "/aes\\;" + W + "/bios ", log[3]);
+            CollectionAssert.IsEmpty(Messages);
+        }
+
+        [Test]
+        public void AGoneRomOpensTheAlertWithTheEmulatorsError()
+        {
+            string alert = null;
+            OnDialog = f => { alert = ((AlertWindow)f).MSGBOX.Text; f.Close(); };
+            File.Delete(W + "/roms/pacman.zip");
+            Select(main, "Pac-Man (Midway)");
+            Click(main, "PlayBtn");
+
+            StringAssert.Contains("pacman.zip NOT FOUND", alert);
+        }
+
+        [Test]
+        public void ConsoleTabRunsTypedCommandsAndWalksTheirHistory()
+        {
+            var s = new SettingsWindow { mainWin = main };
+            s.Show();
+            var box = Get<TextBox>(s, "CommandTxtBox");
+            System.Func<string> lastLine = () => box.Text.Split('\n').Last();
+            Assert.AreEqual(Emulator + " ", box.Text);
+
+            box.AppendText("-help");
+            Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            StringAssert.Contains("Usage: mame", box.Text);
+            box.AppendText("gone.zip");
+            Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            StringAssert.Contains("gone.zip NOT FOUND", box.Text);
+            Assert.AreEqual(Emulator + " ", lastLine());
+
+            Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Up));
+            Assert.AreEqual(Emulator + "  gone.zip", lastLine());
+            Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Up));
+            Assert.AreEqual(Emulator + "  -help", lastLine());
+            Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Down));
+            Assert.AreEqual(Emulator + "  gone.zip", lastLine());
+            CollectionAssert.AreEqual(new[] { "-help", "gone.zip" }, Logged());
+        }
+    }
+}
