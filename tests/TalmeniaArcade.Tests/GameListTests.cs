@@ -24,8 +24,9 @@ namespace CalleLia.Tests
             Rom("tg16/bonk.cue");
             Rom("tg16cd/Ys.cue");
             Rom("aes/kof98.zip");
+            Rom("megacd2j/Sonic CD.cue");
             SaveSettings("Nintendo Entertainment System", W + "/nes", "TurboGrafx 16", W + "/tg16",
-                         "TurboGrafx 16 CD", W + "/tg16cd", "NEO-GEO AES", W + "/aes");
+                         "TurboGrafx 16 CD", W + "/tg16cd", "NEO-GEO AES", W + "/aes", "Sega Mega CD2 (Japan)", W + "/megacd2j");
             main = Start();
         }
 
@@ -36,7 +37,8 @@ namespace CalleLia.Tests
                 "***** Nintendo Entertainment System *****", "Super Mario Bros.nes",
                 "***** TurboGrafx 16 *****", "CDSuperSystemCard.zip",
                 "***** TurboGrafx 16 CD *****", "Ys.cue",
-                "***** NEO-GEO AES *****", "kof98" }, Rows(main));
+                "***** NEO-GEO AES *****", "kof98",
+                "***** Sega Mega CD2 (Japan) *****", "Sonic CD.cue" }, Rows(main));
         }
 
         [Test]
