@@ -100,9 +100,12 @@ namespace CalleLia
                 var filemenu = (ToolStripDropDownMenu)this.fileToolStripMenuItem.DropDown;
                 filemenu.BackColor = System.Drawing.Color.FromArgb(255, 0, 0, 0);
                 filemenu.ForeColor = System.Drawing.Color.White;
+                // The drop-downs draw with the menu strip's renderer too; Mono gives them their own.
+                filemenu.Renderer = menuStrip1.Renderer;
                 var helpmenu = (ToolStripDropDownMenu)this.helpToolStripMenuItem.DropDown;
                 helpmenu.BackColor = System.Drawing.Color.FromArgb(255, 0, 0, 0);
                 helpmenu.ForeColor = System.Drawing.Color.White;
+                helpmenu.Renderer = menuStrip1.Renderer;
                 fileToolStripMenuItem.ForeColor = System.Drawing.Color.White;
                 helpToolStripMenuItem.ForeColor = System.Drawing.Color.White;
             }

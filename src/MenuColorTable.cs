@@ -27,5 +27,9 @@ namespace CalleLia
         public override Color ImageMarginGradientEnd { get { return Back; } }
         public override Color MenuStripGradientBegin { get { return Back; } }
         public override Color MenuStripGradientEnd { get { return Back; } }
+        // Mono fills a pressed top-level item with the tool strip gradient.
+        public override Color ToolStripGradientBegin { get { return Highlight; } }
+        public override Color ToolStripGradientMiddle { get { return Highlight; } }
+        public override Color ToolStripGradientEnd { get { return Highlight; } }
     }
 }

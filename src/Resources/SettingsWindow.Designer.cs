@@ -183,8 +183,8 @@ namespace CalleLia.Resources
             this.BGFXLUTBtn = new Button();
             this.aspectRatio_CB = new CheckBox();
             this.aspectWidth_Fld = new MaskedTextBox();
-            this.label50 = new Label();
             this.aspectHeight_Fld = new MaskedTextBox();
+            this.label50 = new Label();
             this.soundOpt = new CheckBox();
             this.label54 = new Label();
             this.audioOutputVal = new ComboBox();
@@ -547,8 +547,8 @@ namespace CalleLia.Resources
             this.tabPage5.Controls.Add(this.BGFXLUTBtn);
             this.tabPage5.Controls.Add(this.aspectRatio_CB);
             this.tabPage5.Controls.Add(this.aspectWidth_Fld);
-            this.tabPage5.Controls.Add(this.label50);
             this.tabPage5.Controls.Add(this.aspectHeight_Fld);
+            this.tabPage5.Controls.Add(this.label50);
             this.tabPage5.Location = new Point(4, 29);
             this.tabPage5.Name = "tabPage5";
             this.tabPage5.Size = new Size(868, 527);
@@ -2060,21 +2060,21 @@ namespace CalleLia.Resources
             this.aspectWidth_Fld.TabIndex = 37;
             this.aspectWidth_Fld.Enabled = false;
             // 
-            // label50
-            // 
-            this.label50.AutoSize = true;
-            this.label50.Location = new Point(525, 343);
-            this.label50.Name = "label50";
-            this.label50.TabIndex = 38;
-            this.label50.Text = ":";
-            // 
             // aspectHeight_Fld
             // 
             this.aspectHeight_Fld.Location = new Point(540, 340);
             this.aspectHeight_Fld.Name = "aspectHeight_Fld";
             this.aspectHeight_Fld.Size = new Size(50, 22);
-            this.aspectHeight_Fld.TabIndex = 39;
+            this.aspectHeight_Fld.TabIndex = 38;
             this.aspectHeight_Fld.Enabled = false;
+            // 
+            // label50
+            // 
+            this.label50.AutoSize = true;
+            this.label50.Location = new Point(525, 343);
+            this.label50.Name = "label50";
+            this.label50.TabIndex = 39;
+            this.label50.Text = ":";
             // 
             // soundOpt
             // 

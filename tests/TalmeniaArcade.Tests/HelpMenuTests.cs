@@ -35,11 +35,14 @@ namespace CalleLia.Tests
             try
             {
                 Environment.SetEnvironmentVariable("GTK_THEME", "Adwaita:dark");
-                var dark = (ToolStripProfessionalRenderer)Get<MenuStrip>(new MainWindow(), "menuStrip1").Renderer;
+                var main = new MainWindow();
+                var dark = (ToolStripProfessionalRenderer)Get<MenuStrip>(main, "menuStrip1").Renderer;
+                var dropDown = Menu(main, "helpToolStripMenuItem").DropDown.Renderer;
                 Environment.SetEnvironmentVariable("GTK_THEME", "Adwaita");
                 var light = Get<MenuStrip>(new MainWindow(), "menuStrip1").Renderer as ToolStripProfessionalRenderer;
 
                 Assert.IsInstanceOf<MenuColorTable>(dark.ColorTable);
+                Assert.AreSame(dark, dropDown, "the drop-downs draw dark too");
                 Assert.IsFalse(light != null && light.ColorTable is MenuColorTable);
             }
             finally
