@@ -81,8 +81,7 @@ namespace CalleLia.Tests
         [Test]
         public void ConsoleTabRunsTypedCommandsAndWalksTheirHistory()
         {
-            var s = new SettingsWindow { mainWin = main };
-            s.Show();
+            var s = OpenSettings(main);
             var box = Get<TextBox>(s, "CommandTxtBox");
             System.Func<string> lastLine = () => box.Text.Split('\n').Last();
             Assert.AreEqual(Emulator + " ", box.Text);

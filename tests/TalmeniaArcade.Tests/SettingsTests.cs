@@ -9,20 +9,13 @@ namespace CalleLia.Tests
     [TestFixture, RequiresSTA]
     public class SettingsTests : Ui
     {
-        SettingsWindow Open(MainWindow main)
-        {
-            var s = new SettingsWindow { mainWin = main };
-            s.Show();
-            return s;
-        }
-
         [Test]
         public void SaveThenReopenShowsEveryValueAsSaved()
         {
             string nes = Path.Combine(Work, "nes"), megaCd = Path.Combine(Work, "megacd2j");
             Directory.CreateDirectory(Path.Combine(Work, "roms"));
             var main = new MainWindow();
-            var s = Open(main);
+            var s = OpenSettings(main);
             FillSettings(s, "Nintendo Entertainment System", nes, "Sega Mega CD2 (Japan)", megaCd);
             Get<TrackBar>(s, "frameskipSlider").Value = 4;
             Get<CheckBox>(s, "throttleOpt").Checked = false;
@@ -44,7 +37,7 @@ namespace CalleLia.Tests
                 Assert.IsTrue(File.Exists(Path.Combine(AppFolder, saved)), saved);
             StringAssert.Contains(" -aspect 16:9", MainWindow.usersettings, "the main window refreshed from the saved files");
 
-            var again = Open(main);
+            var again = OpenSettings(main);
             Assert.AreEqual(Emulator, Get<TextBox>(again, "PathToMameTXT").Text);
             StringAssert.EndsWith("\\cfg", Get<TextBox>(again, "PathToCFGTXT").Text);
             Assert.AreEqual(4, Get<TrackBar>(again, "frameskipSlider").Value);
@@ -68,7 +61,7 @@ namespace CalleLia.Tests
         public void SaveRefusesAMissingEmulatorAndABlankOrZeroAspect()
         {
             var main = new MainWindow();
-            var s = Open(main);
+            var s = OpenSettings(main);
             Click(s, "SaveBtn");
             Assert.AreEqual(new[] { "Please set a path to MAME before saving." }, Messages.ToArray());
 

@@ -131,13 +131,20 @@ namespace CalleLia.Tests
                 grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == systemFolders[i]).Cells[1].Value = systemFolders[i + 1];
         }
 
+        /// <summary>Opens the Settings window for a main window, as the blue button does.</summary>
+        protected static SettingsWindow OpenSettings(MainWindow main)
+        {
+            var s = new SettingsWindow { mainWin = main };
+            s.Show();
+            return s;
+        }
+
         /// <summary>Saves settings through the Settings window, as the blue button's dialog does.</summary>
         protected void SaveSettings(params string[] systemFolders)
         {
             using (var main = new MainWindow())
             {
-                var s = new SettingsWindow { mainWin = main };
-                s.Show();
+                var s = OpenSettings(main);
                 FillSettings(s, systemFolders);
                 Click(s, "SaveBtn");
             }
