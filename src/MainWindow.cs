@@ -320,16 +320,20 @@ namespace CalleLia
                 NoGamesLabel.Visible = false;
                 Gamelist_Grid.Enabled = true;
 
-                // romName and machineName get one entry per file, while the grid gets one row per
-                // matching title line in LoadGameBase. Launching maps the selected row index back
-                // into romName.
-                romName.Add(fi.Name);
-                machineName.Add("Arcade");
                 // The base name before the first dot is looked up in the title list, for example
                 // "pacman.zip" is looked up as "pacman".
                 string[] names = fi.Name.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+                int rowsBefore = Gamelist_Grid.RowCount;
                
                 LoadGameBase(names[0]);
+
+                // romName and machineName get one entry per grid row that LoadGameBase added for
+                // this file, so launching can map the selected row index back into romName.
+                for (int row = rowsBefore; row < Gamelist_Grid.RowCount; row++)
+                {
+                    romName.Add(fi.Name);
+                    machineName.Add("Arcade");
+                }
 
             }
             // Arcade rows come first, so an empty grid means no arcade game was listed.

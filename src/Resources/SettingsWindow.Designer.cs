@@ -1313,6 +1313,7 @@ namespace CalleLia.Resources
             this.Command,
             this.Enabled});
             this.ConsoleGrid.DefaultCellStyle.BackColor = Color.FromArgb(33, 33, 33);
+            this.ConsoleGrid.DefaultCellStyle.ForeColor = Color.LightGreen;
             this.ConsoleGrid.MultiSelect = false;
             this.ConsoleGrid.RowHeadersVisible = false;
             this.ConsoleGrid.CellDoubleClick += new DataGridViewCellEventHandler(this.ConsoleGrid_CellDoubleClick);

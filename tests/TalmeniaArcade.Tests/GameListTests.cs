@@ -18,6 +18,7 @@ namespace CalleLia.Tests
             W = Work;
             Rom("roms/pacman.zip");
             Rom("roms/dir.txt");
+            Rom("roms/mystery.zip");
             Rom("nes/Super Mario Bros.nes");
             Rom("nes/readme.txt");
             Rom("tg16/CDSuperSystemCard.zip");
