@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Media;
 using System.Windows.Forms;
@@ -178,8 +179,9 @@ namespace CalleLia
         {
 
             // Settings saved below version 13.2 force the Settings window open with cancel
-            // disabled, so the user has to save the current format before SetUp reads it.
-            if (Convert.ToDouble(LoadVersion()) < 13.2)
+            // disabled, so the user has to save the current format before SetUp reads it. The
+            // version is written with a dot, whatever the user's decimal separator.
+            if (Convert.ToDouble(LoadVersion(), CultureInfo.InvariantCulture) < 13.2)
             {
                 MessageBox.Show("Do to changes in MAME, settings need to be updated. Review your settings, make any changes you want and click save to update.");
                 var f = new CalleLia.Resources.SettingsWindow();
@@ -768,6 +770,7 @@ namespace CalleLia
             }
 
             int num;
+            try
             {
                 // The first line of Systems is the number of records, each five lines: name, rom
                 // path, system command, media switch and enabled flag. Example: 3 reads 3 records,
@@ -791,11 +794,23 @@ namespace CalleLia
                         SystemEnabled.Add(enabled);
 
                         int ind = SystemName.Count - 1;
+                        int rowsBefore = Gamelist_Grid.RowCount;
                         loadConsoles(SystemRomPath[ind].ToString(), SystemName[ind].ToString(), ind, Cmd, CmdFsystem);
+                        // The command entries added above stand for the system's header row. A
+                        // folder that is missing or holds no visible file gets no header, so they
+                        // are taken back to keep later systems in line with their rows.
+                        if (Gamelist_Grid.RowCount == rowsBefore)
+                        {
+                            SystemCommand.RemoveAt(SystemCommand.Count - 1);
+                            CommandForSystem.RemoveAt(CommandForSystem.Count - 1);
+                        }
                     }
                 }
             }
-            tr.Close();
+            finally
+            {
+                tr.Close();
+            }
         }
 
         private void loadOptions()
@@ -1159,7 +1174,7 @@ namespace CalleLia
             // The last three aspect lines are present only in files saved at version 13.6 or
             // later. Example: "1", "16", "9" gives " -aspect 16:9". When the flag is not "1", the
             // two values are still read and discarded.
-            if (Convert.ToDouble(savedVersion) >= 13.6) {
+            if (Convert.ToDouble(savedVersion, CultureInfo.InvariantCulture) >= 13.6) {
                 bool1 = settings.ReadLine();
                 if (bool1 == "1")
                     usersettings = usersettings + " -aspect " + settings.ReadLine() + ":" + settings.ReadLine();
@@ -1186,7 +1201,8 @@ namespace CalleLia
         {
 
             // Skins are looked up under Documents\TalmeniaArcade, not the AppData folder the other
-            // settings use. A missing folder or file keeps the current background.
+            // settings use. A missing folder or file, or a file that is not an image, keeps the
+            // current background.
             string myAppFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TalmeniaArcade");
             if (Item == "Default")
             {
@@ -1209,7 +1225,15 @@ namespace CalleLia
 
             if (file)
             {
-                Image BG = new Bitmap(myAppFolder);
+                Image BG;
+                try
+                {
+                    BG = new Bitmap(myAppFolder);
+                }
+                catch (ArgumentException)
+                {
+                    return;
+                }
                 BGImage = BG;
                 this.Refresh();
             }
@@ -1271,7 +1295,19 @@ namespace CalleLia
                 y.RedirectStandardOutput = true;
 
                 x.StartInfo = y;
-                x.Start();
+                try
+                {
+                    x.Start();
+                }
+                catch (System.ComponentModel.Win32Exception ex)
+                {
+                    MessageBox.Show("Unable to start MAME." + Environment.NewLine + PathTOMAME + Environment.NewLine + ex.Message);
+                    x.Dispose();
+                    return;
+                }
+                // Standard output is drained in the background, so a long output cannot fill its
+                // pipe and stop the emulator while standard error is read to the end.
+                x.BeginOutputReadLine();
                 // The dialog appears only if the emulator wrote anything to standard error.
                 string error = x.StandardError.ReadToEnd();
                 if (error.Length != 0)
@@ -1279,6 +1315,7 @@ namespace CalleLia
                     AlertWindow MAMEError = new AlertWindow();
                     MAMEError.MSGBOX.Text = "MAME reported an error: " + "\r\n" + "\r\n" + error;
                     MAMEError.ShowDialog();
+                    MAMEError.Dispose();
                 }
             }
             if ((LoadSystems) & machineName[Gamelist_Grid.CurrentCell.RowIndex].ToString() != "" & machineName[Gamelist_Grid.CurrentCell.RowIndex].ToString() != "Arcade")
@@ -1324,7 +1361,19 @@ namespace CalleLia
                 y.RedirectStandardOutput = true;
 
                 x.StartInfo = y;
-                x.Start();
+                try
+                {
+                    x.Start();
+                }
+                catch (System.ComponentModel.Win32Exception ex)
+                {
+                    MessageBox.Show("Unable to start MAME." + Environment.NewLine + PathTOMAME + Environment.NewLine + ex.Message);
+                    x.Dispose();
+                    return;
+                }
+                // Standard output is drained in the background, so a long output cannot fill its
+                // pipe and stop the emulator while standard error is read to the end.
+                x.BeginOutputReadLine();
                 string error = x.StandardError.ReadToEnd();
                 if (error.Length != 0)
                 {
@@ -1408,6 +1457,7 @@ namespace CalleLia
             myForm.Top = this.Top;
             myForm.Left = this.Left;
             myForm.ShowDialog();
+            myForm.Dispose();
         }
 
         private void ExitMenu_Click(object sender, EventArgs e)
@@ -1421,6 +1471,7 @@ namespace CalleLia
             if(isDarkMode)
                 DarkTitleBar(f.Handle);
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void Gamelist_Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -58,7 +59,7 @@ namespace CalleLia.Resources
                     ConsoleGrid.Rows[row].Cells[0].Value = consoleName;
                     consoleName = myLibPathstup.ReadLine();
                     consoleName.Trim();
-                    ConsoleGrid.Rows[row].Cells[2].Value = consoleName;
+                    ConsoleGrid.Rows[row].Cells[1].Value = consoleName;
                     consoleName = myLibPathstup.ReadLine();
                     consoleName.Trim();
                     ConsoleGrid.Rows[row].Cells[2].Value = consoleName;
@@ -78,6 +79,7 @@ namespace CalleLia.Resources
                         disabledSystems++;
                     }
                 } while (!myLibPathstup.EndOfStream);
+                myLibPathstup.Dispose();
             }
             catch
             {
@@ -310,20 +312,20 @@ namespace CalleLia.Resources
                 // bundled list. loadSystems must therefore run before this method, or there is
                 // nothing to match.
                 for (var j = 0; j < ConsoleGrid.RowCount; j++)
-                    if (ConsoleGrid.Rows[i].Cells[0].Value.ToString() == systemName)
+                    if (ConsoleGrid.Rows[j].Cells[0].Value.ToString() == systemName)
                     {
-                        ConsoleGrid.Rows[i].Cells[0].Value = systemName;
-                        ConsoleGrid.Rows[i].Cells[1].Value = System;
-                        ConsoleGrid.Rows[i].Cells[2].Value = gameType;
-                        ConsoleGrid.Rows[i].Cells[3].Value = gamePath;
-                        ConsoleGrid.Rows[i].Cells[1].Style.ForeColor = Color.White;
+                        ConsoleGrid.Rows[j].Cells[0].Value = systemName;
+                        ConsoleGrid.Rows[j].Cells[1].Value = System;
+                        ConsoleGrid.Rows[j].Cells[2].Value = gameType;
+                        ConsoleGrid.Rows[j].Cells[3].Value = gamePath;
+                        ConsoleGrid.Rows[j].Cells[1].Style.ForeColor = Color.White;
                         // The stored state is written only to rows that were not marked "enabled"
                         // when the bundled list was loaded.
-                        if (ConsoleGrid.Rows[i].Cells[4].Value.ToString() != "enabled")
+                        if (ConsoleGrid.Rows[j].Cells[4].Value.ToString() != "enabled")
                         {
-                            ConsoleGrid.Rows[i].Cells[4].Value = enabled;
-                            ConsoleGrid.Rows[i].Cells[3].ReadOnly = true;
-                            ConsoleGrid.Rows[i].Cells[0].Style.ForeColor = Color.DarkGray;
+                            ConsoleGrid.Rows[j].Cells[4].Value = enabled;
+                            ConsoleGrid.Rows[j].Cells[3].ReadOnly = true;
+                            ConsoleGrid.Rows[j].Cells[0].Style.ForeColor = Color.DarkGray;
                         }
                     }
             }
@@ -579,8 +581,9 @@ namespace CalleLia.Resources
             // Files written with a version below 13.2 hold three extra lines at this point, and
             // they are read and dropped so that the volume lines that follow line up with their
             // fields. The version comes from the first line of the Paths file, so loadPaths must
-            // run before this method.
-            if (Convert.ToDouble(VersioninFile) < 13.2)
+            // run before this method. It is written with a dot, whatever the user's decimal
+            // separator.
+            if (Convert.ToDouble(VersioninFile, CultureInfo.InvariantCulture) < 13.2)
             {
                 settingsLine = fSettings.ReadLine();
                 settingsLine = fSettings.ReadLine();
@@ -721,7 +724,7 @@ namespace CalleLia.Resources
 
             // The aspect ratio block exists only in files whose version is above 13.5. Older files
             // end here and leave the aspect controls at their current values.
-            if (Convert.ToDouble(VersioninFile) > 13.5)
+            if (Convert.ToDouble(VersioninFile, CultureInfo.InvariantCulture) > 13.5)
             {
                 settingsLine = fSettings.ReadLine();
 

@@ -677,12 +677,27 @@ namespace CalleLia.Resources
                 
                 
                 CMD.StartInfo = info;
-                CMD.Start();
+                try
+                {
+                    CMD.Start();
+                }
+                catch (System.ComponentModel.Win32Exception ex)
+                {
+                    // An emulator path that cannot be started is reported like an emulator
+                    // error, followed by a new prompt.
+                    CommandTxtBox.AppendText(Environment.NewLine + Environment.NewLine + Environment.NewLine);
+                    CommandTxtBox.AppendText(ex.Message + Environment.NewLine);
+                    CommandTxtBox.AppendText(PathToMameTXT.Text + " ");
+                    CMD.Dispose();
+                    return;
+                }
 
-                // Both streams are read to the end before WaitForExit. The UI thread blocks until
-                // the process ends, so a long run freezes the window.
-                string Out = CMD.StandardOutput.ReadToEndAsync().Result;
+                // Both streams are read at the same time to the end before WaitForExit, so
+                // neither pipe can fill while the other is read. The UI thread blocks until the
+                // process ends, so a long run freezes the window.
+                var OutRead = CMD.StandardOutput.ReadToEndAsync();
                 string Err = CMD.StandardError.ReadToEndAsync().Result;
+                string Out = OutRead.Result;
 
                 CMD.WaitForExit();
 

@@ -874,11 +874,9 @@ namespace CalleLia.Resources
 
         private void getConsoleGamePath()
         {
-            // Only rows whose fifth cell reads exactly "enabled" accept a folder; any other text
-            // leaves the row unchanged. ToString throws if that cell's Value is null, and
-            // CurrentRow is null when the grid has no current row, so a double-click or button
-            // press on an empty grid throws before any check runs.
-            if (ConsoleGrid.Rows[ConsoleGrid.CurrentRow.Index].Cells[4].Value.ToString() == "enabled")
+            // Only rows whose fifth cell reads exactly "enabled" accept a folder; any other text,
+            // an empty cell or no current row leaves the grid unchanged.
+            if (ConsoleGrid.CurrentRow != null && Convert.ToString(ConsoleGrid.Rows[ConsoleGrid.CurrentRow.Index].Cells[4].Value) == "enabled")
             {
                 mypath = selectedFolder();
                 if (mypath != "null")
@@ -913,27 +911,29 @@ namespace CalleLia.Resources
 
         private string getFolderItem()
         {
-            OpenFileDialog ofd = new OpenFileDialog()
+            using (OpenFileDialog ofd = new OpenFileDialog()
             {
                 ValidateNames = false,
                 CheckFileExists = false,
                 CheckPathExists = true,
-            };
-            if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            })
             {
-                // This overwrites parentMamePath with the folder of whatever shader, LUT or shadow
-                // file was just picked, not the emulator's folder. Only the bare file name goes
-                // into the text box, so that folder is lost once another picker runs.
-                parentMamePath = System.IO.Path.GetDirectoryName(ofd.FileName);
-                // Only the file name is returned, for example "crt.png" from a full path to
-                // crt.png, so the text boxes hold names without directories.
-                return System.IO.Path.GetFileName(ofd.FileName);
-            }
-            else
-            {
-                // Same "null" cancel marker as selectedFolder. On cancel, parentMamePath keeps its
-                // previous value because it is only assigned on OK.
-                return "null";
+                if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    // This overwrites parentMamePath with the folder of whatever shader, LUT or shadow
+                    // file was just picked, not the emulator's folder. Only the bare file name goes
+                    // into the text box, so that folder is lost once another picker runs.
+                    parentMamePath = System.IO.Path.GetDirectoryName(ofd.FileName);
+                    // Only the file name is returned, for example "crt.png" from a full path to
+                    // crt.png, so the text boxes hold names without directories.
+                    return System.IO.Path.GetFileName(ofd.FileName);
+                }
+                else
+                {
+                    // Same "null" cancel marker as selectedFolder. On cancel, parentMamePath keeps its
+                    // previous value because it is only assigned on OK.
+                    return "null";
+                }
             }
         }
 

@@ -26,7 +26,9 @@ namespace CalleLia.Tests
             Rom("tg16cd/Ys.cue");
             Rom("aes/kof98.zip");
             Rom("megacd2j/Sonic CD.cue");
-            SaveSettings("Nintendo Entertainment System", W + "/nes", "TurboGrafx 16", W + "/tg16",
+            // NES (PAL) has a folder that is gone, so it lists nothing and the systems after it
+            // must still launch with their own commands.
+            SaveSettings("Nintendo Entertainment System", W + "/nes", "Nintendo Entertainment System (PAL)", W + "/nespal", "TurboGrafx 16", W + "/tg16",
                          "TurboGrafx 16 CD", W + "/tg16cd", "NEO-GEO AES", W + "/aes", "Sega Mega CD2 (Japan)", W + "/megacd2j");
             main = Start();
         }
@@ -77,6 +79,36 @@ namespace CalleLia.Tests
             Click(main, "PlayBtn");
 
             StringAssert.Contains("pacman.zip NOT FOUND", alert);
+        }
+
+        [Test]
+        public void AnEmulatorThatWritesMuchOrIsGoneIsReportedWithoutHanging()
+        {
+            // More than a pipe holds on both streams, then an error; the alarm ends it if it blocks.
+            string chatty = W + "/chatty";
+            File.WriteAllText(chatty, "#!/usr/bin/env python3\nimport signal, sys\nsignal.alarm(60)\n" +
+                "sys.stdout.write(('o' * 99 + '\\n') * 1000)\nsys.stdout.flush()\nsys.stderr.write(('e' * 39 + '\\n') * 1700 + 'CHATTY ERROR\\n')\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + chatty).WaitForExit();
+            MainWindow.useSoundFx = false;
+            string alert = null;
+            OnDialog = f => alert = ((AlertWindow)f).MSGBOX.Text;
+            foreach (var emulator in new[] { chatty, W + "/gone" })
+            {
+                var s = OpenSettings(main);
+                Get<TextBox>(s, "PathToMameTXT").Text = emulator;
+                var box = Get<TextBox>(s, "CommandTxtBox");
+                box.AppendText("-help");
+                Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                StringAssert.Contains(emulator == chatty ? "CHATTY ERROR" : "find", box.Text);
+                StringAssert.EndsWith("\n" + emulator + " ", box.Text);
+                Click(s, "SaveBtn");
+                Select(main, "Pac-Man (Midway)");
+                Click(main, "PlayBtn");
+            }
+
+            StringAssert.EndsWith("CHATTY ERROR\n", alert);
+            Assert.AreEqual(1, Messages.Count);
+            StringAssert.StartsWith("Unable to start MAME.", Messages[0]);
         }
 
         [Test]

@@ -58,6 +58,40 @@ namespace CalleLia.Tests
         }
 
         [Test]
+        public void OlderFilesAreReadByNameAndVersionWhateverTheDecimalSeparator()
+        {
+            string nes = Path.Combine(Work, "nes");
+            var main = new MainWindow();
+            var s = OpenSettings(main);
+            FillSettings(s, "Nintendo Entertainment System", nes);
+            Get<TrackBar>(s, "VolumedBSlider").Value = -12;
+            Click(s, "SaveBtn");
+            // As written by 13.1: its list had no Famicom Disk System, and its Settings three
+            // more lines before the volume.
+            string systems = Path.Combine(AppFolder, "Systems"), paths = Path.Combine(AppFolder, "Paths"), settings = Path.Combine(AppFolder, "Settings");
+            var records = File.ReadAllLines(systems);
+            File.WriteAllLines(systems, new[] { (int.Parse(records[0]) - 1).ToString() }.Concat(records.Skip(6)));
+            File.WriteAllLines(paths, new[] { "13.1" }.Concat(File.ReadAllLines(paths).Skip(1)));
+            var lines = File.ReadAllLines(settings).ToList();
+            lines.InsertRange(lines.IndexOf("-12"), new[] { "0", "0", "0" });
+            File.WriteAllLines(settings, lines);
+
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                var again = OpenSettings(main);
+                Assert.AreEqual(-12, Get<TrackBar>(again, "VolumedBSlider").Value);
+                var rows = Get<DataGridView>(again, "ConsoleGrid").Rows.Cast<DataGridViewRow>();
+                Assert.AreEqual(nes, rows.Single(r => (string)r.Cells[0].Value == "Nintendo Entertainment System").Cells[1].Value);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Test]
         public void SaveRefusesAMissingEmulatorAndABlankOrZeroAspect()
         {
             var main = new MainWindow();
