@@ -1295,19 +1295,8 @@ namespace CalleLia
                 y.RedirectStandardOutput = true;
 
                 x.StartInfo = y;
-                try
-                {
-                    x.Start();
-                }
-                catch (System.ComponentModel.Win32Exception ex)
-                {
-                    MessageBox.Show("Unable to start MAME." + Environment.NewLine + PathTOMAME + Environment.NewLine + ex.Message);
-                    x.Dispose();
+                if (!StartMAME(x))
                     return;
-                }
-                // Standard output is drained in the background, so a long output cannot fill its
-                // pipe and stop the emulator while standard error is read to the end.
-                x.BeginOutputReadLine();
                 // The dialog appears only if the emulator wrote anything to standard error.
                 string error = x.StandardError.ReadToEnd();
                 if (error.Length != 0)
@@ -1361,19 +1350,8 @@ namespace CalleLia
                 y.RedirectStandardOutput = true;
 
                 x.StartInfo = y;
-                try
-                {
-                    x.Start();
-                }
-                catch (System.ComponentModel.Win32Exception ex)
-                {
-                    MessageBox.Show("Unable to start MAME." + Environment.NewLine + PathTOMAME + Environment.NewLine + ex.Message);
-                    x.Dispose();
+                if (!StartMAME(x))
                     return;
-                }
-                // Standard output is drained in the background, so a long output cannot fill its
-                // pipe and stop the emulator while standard error is read to the end.
-                x.BeginOutputReadLine();
                 string error = x.StandardError.ReadToEnd();
                 if (error.Length != 0)
                 {
@@ -1384,6 +1362,27 @@ namespace CalleLia
                 }
 
             }
+        }
+
+        /// <summary>
+        /// Starts the emulator and drains its standard output in the background, so a long output
+        /// cannot fill its pipe and stop the emulator while standard error is read to the end. An
+        /// emulator that cannot be started is reported, and false is returned.
+        /// </summary>
+        private bool StartMAME(Process x)
+        {
+            try
+            {
+                x.Start();
+            }
+            catch (System.ComponentModel.Win32Exception ex)
+            {
+                MessageBox.Show("Unable to start MAME." + Environment.NewLine + PathTOMAME + Environment.NewLine + ex.Message);
+                x.Dispose();
+                return false;
+            }
+            x.BeginOutputReadLine();
+            return true;
         }
 
         /// <summary>
