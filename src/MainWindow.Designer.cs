@@ -27,8 +27,8 @@ namespace CalleLia
         [global::System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
-            System.Windows.Forms.DataGridViewCellStyle a = new System.Windows.Forms.DataGridViewCellStyle();
-            System.ComponentModel.ComponentResourceManager b = new System.ComponentModel.ComponentResourceManager(typeof(CalleLia.MainWindow));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CalleLia.MainWindow));
             this.PrefsBtn = new System.Windows.Forms.PictureBox();
             this.SettingsBtn = new System.Windows.Forms.PictureBox();
             this.PlayBtn = new System.Windows.Forms.PictureBox();
@@ -136,14 +136,14 @@ namespace CalleLia
             this.Gamelist_Grid.ColumnHeadersVisible = false;
             this.Gamelist_Grid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Column1});
-            a.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            a.BackColor = System.Drawing.Color.FromArgb(33, 33, 33);
-            a.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            a.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            a.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            a.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-            a.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.Gamelist_Grid.DefaultCellStyle = a;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(33, 33, 33);
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.Gamelist_Grid.DefaultCellStyle = dataGridViewCellStyle1;
             this.Gamelist_Grid.GridColor = System.Drawing.Color.FromArgb(33, 33, 33);
             this.Gamelist_Grid.Location = new System.Drawing.Point(18, 38);
             this.Gamelist_Grid.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
@@ -240,7 +240,7 @@ namespace CalleLia
             this.Controls.Add(this.menuStrip1);
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Icon = (System.Drawing.Icon)(b.GetObject("$this.Icon"));
+            this.Icon = (System.Drawing.Icon)(resources.GetObject("$this.Icon"));
             this.MainMenuStrip = this.menuStrip1;
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.MaximizeBox = false;
