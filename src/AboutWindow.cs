@@ -4,14 +4,14 @@ using System.Windows.Forms;
 namespace CalleLia
 {
     /// <summary>
-    /// Shows the program's name and its version, MainWindow.versiong.
+    /// Shows the program's name and its version, MainWindow.shortVersion.
     /// </summary>
     public partial class AboutWindow : Form
     {
         public AboutWindow()
         {
             InitializeComponent();
-            VersionLabel.Text = "Version " + MainWindow.versiong;
+            VersionLabel.Text = "Version " + MainWindow.shortVersion;
         }
 
         private void OKBtn_Click(object sender, EventArgs e)

@@ -21,7 +21,7 @@ namespace CalleLia
         public static bool LoadSystems = true;
 
         public static string PathToArcadeRoms;
-        public static string PathTOMAME;
+        public static string PathToMAME;
         public static string PathToBIOS;
         public static string PathToINI;
         public static string ROM_BIOS_PATH;
@@ -36,7 +36,7 @@ namespace CalleLia
         public static ArrayList romName = new ArrayList();
         public static ArrayList machineName = new ArrayList();
         public static System.Version version = new System.Version(Application.ProductVersion);
-        public static string versiong = string.Concat(version.Major.ToString(), ".", version.Minor.ToString());
+        public static string shortVersion = string.Concat(version.Major.ToString(), ".", version.Minor.ToString());
         public static string savedVersion = "";
 
         ArrayList SystemName = new ArrayList();
@@ -98,12 +98,12 @@ namespace CalleLia
                 DarkTitleBar(this.Handle);
                 menuStrip1.BackColor = System.Drawing.Color.FromArgb(255, 0, 0, 0);
                 menuStrip1.Renderer = new ToolStripProfessionalRenderer(new MenuColorTable());
-                var filemenu = (ToolStripDropDownMenu)this.fileToolStripMenuItem.DropDown;
+                var filemenu = this.fileToolStripMenuItem.DropDown;
                 filemenu.BackColor = System.Drawing.Color.FromArgb(255, 0, 0, 0);
                 filemenu.ForeColor = System.Drawing.Color.White;
                 // The drop-downs draw with the menu strip's renderer too; Mono gives them their own.
                 filemenu.Renderer = menuStrip1.Renderer;
-                var helpmenu = (ToolStripDropDownMenu)this.helpToolStripMenuItem.DropDown;
+                var helpmenu = this.helpToolStripMenuItem.DropDown;
                 helpmenu.BackColor = System.Drawing.Color.FromArgb(255, 0, 0, 0);
                 helpmenu.ForeColor = System.Drawing.Color.White;
                 helpmenu.Renderer = menuStrip1.Renderer;
@@ -118,9 +118,8 @@ namespace CalleLia
         /// </summary>
         void DarkTitleBar(IntPtr hwnd)
         {
-            int strue = Convert.ToInt32(true);
-            strue = 0x00FF0000;
-            DwmSetWindowAttribute(hwnd, DWMWINDOWATTRIBUTE.DWMWA_USE_IMMERSIVE_DARK_MODE, ref strue, 4/* sizeof(int) */);
+            int useDarkMode = 0x00FF0000;
+            DwmSetWindowAttribute(hwnd, DWMWINDOWATTRIBUTE.DWMWA_USE_IMMERSIVE_DARK_MODE, ref useDarkMode, sizeof(int));
         }
 
         /// <summary>
@@ -211,8 +210,7 @@ namespace CalleLia
         /// </summary>
         public void SetUp()
         {
-            Image BG = new Bitmap(Properties.Resources.Arcade_Skin);
-            BGImage = BG;
+            BGImage = new Bitmap(Properties.Resources.Arcade_Skin);
             this.Invalidate();
             Gamelist_Grid.Rows.Clear();
             SystemName.Clear();
@@ -249,8 +247,8 @@ namespace CalleLia
 
             if (useSoundFx)
             {
-                SoundPlayer y = new SoundPlayer(CalleLia.Properties.Resources.coin);
-                y.Play();
+                SoundPlayer player = new SoundPlayer(CalleLia.Properties.Resources.coin);
+                player.Play();
             }
 
             loadOptions();
@@ -350,26 +348,25 @@ namespace CalleLia
         /// </summary>
         private void LoadGameBase(string name)
         {
-            int i = 0;
             using (StringReader reader = new StringReader(CalleLia.Properties.Resources.gamelistfull))
             {
                 string line = reader.ReadLine();
 
                 while (line != null)
                 {
-                    string[] substring = line.Split(' ');
-                    if (substring.Length >= 1 && substring[0].ToString() == name)
+                    string[] words = line.Split(' ');
+                    if (words.Length >= 1 && words[0] == name)
                     {
                         int start = line.IndexOf('"') ;
                         int end = line.LastIndexOf('"');
-                        string sub = "";
+                        string title = "";
                         if (start + 1 < end)
                         {
-                            sub = line.Substring(start + 1, end - start - 1);
+                            title = line.Substring(start + 1, end - start - 1);
                         }
 
                         int rowIndex = Gamelist_Grid.Rows.Add();
-                        Gamelist_Grid.Rows[rowIndex].Cells[0].Value = sub;
+                        Gamelist_Grid.Rows[rowIndex].Cells[0].Value = title;
                         Gamelist_Grid.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                         Gamelist_Grid.Rows[rowIndex].Cells[0].Style.ForeColor = System.Drawing.Color.White;
 
@@ -377,7 +374,6 @@ namespace CalleLia
 
                     line = reader.ReadLine();
                 }
-                i++;
             }
         }
 
@@ -387,7 +383,7 @@ namespace CalleLia
         /// grid, since LaunchMAME reads all of them by the selected row index. The ind argument is
         /// not read here.
         /// </summary>
-        private void loadConsoles(string consolerompath, string sys_name, int ind, string systemCmd, string compCmd)
+        private void loadConsoles(string consolerompath, string sys_name, int ind, string systemCommand, string mediaSwitch)
         {
 
             DirectoryInfo d = new DirectoryInfo(consolerompath);
@@ -400,7 +396,7 @@ namespace CalleLia
 
             FileInfo[] roms = d.GetFiles("*", SearchOption.AllDirectories);
             NoGamesLabel.Visible = false;
-            string sgm = "";
+            string gameName = "";
             foreach (var romfile in roms)
             {
 
@@ -430,7 +426,7 @@ namespace CalleLia
                     PathToConsoleRom.Add("null");
                 }
 
-                sgm = romfile.Name;
+                gameName = romfile.Name;
                 // Remembers the TurboGrafx 16 folder because LaunchMAME loads
                 // CDSuperSystemCard.zip from it when starting TurboGrafx 16 CD games. It keeps the
                 // empty string until a TurboGrafx 16 folder holding a visible file has been
@@ -443,9 +439,9 @@ namespace CalleLia
 
                     // NEO-GEO AES rows show the name up to the first dot, for example "kof98.zip"
                     // shows as "kof98".
-                    sgm = romfile.Name.Split('.')[0];
+                    gameName = romfile.Name.Split('.')[0];
                     Gamelist_Grid.Rows.Add();
-                    Gamelist_Grid.Rows[Gamelist_Grid.RowCount - 1].Cells[0].Value = sgm;
+                    Gamelist_Grid.Rows[Gamelist_Grid.RowCount - 1].Cells[0].Value = gameName;
                     Gamelist_Grid.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 }
                 else
@@ -453,22 +449,21 @@ namespace CalleLia
 
 
                     Gamelist_Grid.Rows.Add();
-                    Gamelist_Grid.Rows[Gamelist_Grid.RowCount - 1].Cells[0].Value = sgm;
+                    Gamelist_Grid.Rows[Gamelist_Grid.RowCount - 1].Cells[0].Value = gameName;
                     Gamelist_Grid.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 }
 
 
                 // Every game row stores its system command, its media switch and the folder the
                 // file was found in, at the same index as its grid row.
-                SystemCommand.Add(systemCmd);
-                CommandForSystem.Add(compCmd);
+                SystemCommand.Add(systemCommand);
+                CommandForSystem.Add(mediaSwitch);
                 PathToConsoleRom.Add(romfile.DirectoryName);
 
                 parentDir = sys_name;
                 machineName.Add(sys_name);
 
-                string ext = "";
-                ext = romfile.Extension;
+                string ext = romfile.Extension;
 
                 // Put here to remove files that user places the in the wrong directory.
                 
@@ -659,8 +654,7 @@ namespace CalleLia
                 // GetFolderItem.
                 if (settingline == "Default")
                 {
-                    Image BG = new Bitmap(Properties.Resources.Arcade_Skin);
-                    BGImage = BG;
+                    BGImage = new Bitmap(Properties.Resources.Arcade_Skin);
                     this.Invalidate();
                 }
                 else
@@ -717,7 +711,7 @@ namespace CalleLia
             // folder, then folder options. PathToBIOS sits between -diff_directory and -artpath.
             // Reordering these reads mismatches every path after the change.
             MameParent = tr.ReadLine();
-            PathTOMAME = tr.ReadLine();
+            PathToMAME = tr.ReadLine();
             PathToArcadeRoms = tr.ReadLine();
             // Each folder is wrapped in quotes so folders with spaces reach the emulator as one
             // argument.
@@ -779,23 +773,23 @@ namespace CalleLia
                 for (i = 0; i < num; i++)
                 {
                     string name = tr.ReadLine();
-                    string RomPath = tr.ReadLine();
-                    string Cmd = tr.ReadLine();
-                    string CmdFsystem = tr.ReadLine();
+                    string romPath = tr.ReadLine();
+                    string systemCommand = tr.ReadLine();
+                    string mediaSwitch = tr.ReadLine();
                     string enabled = tr.ReadLine();
                     // Records with an empty rom path are still read, so the file position stays
                     // aligned, but they are not stored or scanned.
-                    if (RomPath != "")
+                    if (romPath != "")
                     {
                         SystemName.Add(name);
-                        SystemRomPath.Add(RomPath);
-                        SystemCommand.Add(Cmd);
-                        CommandForSystem.Add(CmdFsystem);
+                        SystemRomPath.Add(romPath);
+                        SystemCommand.Add(systemCommand);
+                        CommandForSystem.Add(mediaSwitch);
                         SystemEnabled.Add(enabled);
 
                         int ind = SystemName.Count - 1;
                         int rowsBefore = Gamelist_Grid.RowCount;
-                        loadConsoles(SystemRomPath[ind].ToString(), SystemName[ind].ToString(), ind, Cmd, CmdFsystem);
+                        loadConsoles(SystemRomPath[ind].ToString(), SystemName[ind].ToString(), ind, systemCommand, mediaSwitch);
                         // The command entries added above stand for the system's header row. A
                         // folder that is missing or holds no visible file gets no header, so they
                         // are taken back to keep later systems in line with their rows.
@@ -821,7 +815,7 @@ namespace CalleLia
                 return;
 
             // reading options back from saved file
-            string bool1 = "";
+            string line = "";
             TextReader settings = new StreamReader(myAppFolder + "\\Settings");
 
             if (settings.ReadLine() == "1")
@@ -829,10 +823,10 @@ namespace CalleLia
             else
                 usersettings = usersettings + " -noautoframeskip ";
 
-            // Lines read into bool1 and not used are entries in Settings that no option takes.
+            // Lines that are read and not used are entries in Settings that no option takes.
             // Every ReadLine here consumes one line in a fixed order, so adding, removing or
             // reordering a read shifts every option after it.
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -frameskip " + settings.ReadLine();
 
             if (settings.ReadLine()== "1")
@@ -878,9 +872,9 @@ namespace CalleLia
              else
                 usersettings = usersettings + " -nosyncrefresh ";
 
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -numscreens " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -video " + settings.ReadLine();
 
             if (settings.ReadLine() == "1")
@@ -888,7 +882,7 @@ namespace CalleLia
             else
                 usersettings = usersettings + "  -nofilter  ";
             usersettings = usersettings + " -prescale " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -priority " + settings.ReadLine();
 
             if (settings.ReadLine() == "1")
@@ -896,28 +890,28 @@ namespace CalleLia
             else
                 usersettings = usersettings + " -notriplebuffer  ";
 
-            bool1 = settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
+            line = settings.ReadLine();
             // The effect line holds a file name or "none". Only the part before the first dot is
             // passed on, for example "scanlines.png" becomes " -effect scanlines".
-            if (bool1 == "none")
+            if (line == "none")
                 usersettings = usersettings + " -effect none ";
             else
             {
-                string[] details = bool1.Split('.');
+                string[] details = line.Split('.');
                 usersettings = usersettings + " -effect " + details[0];
             }
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -brightness " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -contrast " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -gamma " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -pause_brightness " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -samplerate " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -audio_latency  " + settings.ReadLine();
 
             if (settings.ReadLine() == "1")
@@ -957,37 +951,37 @@ namespace CalleLia
                 usersettings = usersettings + " -multimouse ";
             else
                 usersettings = usersettings + " -nomultimouse ";
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -joystick_deadzone " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -joystick_saturation " + settings.ReadLine();
 
-            bool1 = settings.ReadLine();
-            if(bool1 == "1")
+            line = settings.ReadLine();
+            if(line == "1")
                 usersettings = usersettings + " -unevenstretch ";
             else
                 usersettings = usersettings + " -nounevenstretch ";
-            bool1 = settings.ReadLine();
-            if(bool1 == "1")
+            line = settings.ReadLine();
+            if(line == "1")
                 usersettings = usersettings + " -unevenstretchx ";
             else
                 usersettings = usersettings + " -nounevenstretchx ";
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -bgfx_backend " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             // Only an explicit "0" adds -nobgfx_debug. Any other value adds nothing for this
             // option.
-            if(bool1 == "0")
+            if(line == "0")
                 usersettings = usersettings + " -nobgfx_debug ";
 
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -bgfx_screen_chains " + settings.ReadLine();
             usersettings = usersettings + " -bgfx_shadow_mask " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             // The LUT is passed only when a value other than "none" was saved. The value is used
             // as is, including any extension.
-            if(bool1 != "none")
-                usersettings = usersettings + " -bgfx_lut " + bool1;
+            if(line != "none")
+                usersettings = usersettings + " -bgfx_lut " + line;
 
             if (settings.ReadLine() == "1")
                 usersettings = usersettings + " -refreshspeed ";
@@ -1048,7 +1042,7 @@ namespace CalleLia
             usersettings = usersettings + " -beam_intensity_weight " + settings.ReadLine();
             usersettings = usersettings + " -flicker " + settings.ReadLine();
             usersettings = usersettings + " -volume " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             if(settings.ReadLine() == "1")
                 usersettings = usersettings + " -artwork_crop ";
             else
@@ -1096,21 +1090,21 @@ namespace CalleLia
             else
                 usersettings = usersettings + " -nojoystick_contradictory ";
 
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -paddle_device " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -adstick_device " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -pedal_device " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -dial_device " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -trackball_device " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -lightgun_device " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -positional_device " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
             usersettings = usersettings + " -mouse_device " + settings.ReadLine();
 
             if (settings.ReadLine() == "1")
@@ -1169,14 +1163,14 @@ namespace CalleLia
             usersettings = usersettings + " -glsl_shader_screen7 " + settings.ReadLine();
             usersettings = usersettings + " -glsl_shader_screen8 " + settings.ReadLine();
             usersettings = usersettings + " -glsl_shader_screen9 " + settings.ReadLine();
-            bool1 = settings.ReadLine();
+            line = settings.ReadLine();
 
             // The last three aspect lines are present only in files saved at version 13.6 or
             // later. Example: "1", "16", "9" gives " -aspect 16:9". When the flag is not "1", the
             // two values are still read and discarded.
             if (Convert.ToDouble(savedVersion, CultureInfo.InvariantCulture) >= 13.6) {
-                bool1 = settings.ReadLine();
-                if (bool1 == "1")
+                line = settings.ReadLine();
+                if (line == "1")
                     usersettings = usersettings + " -aspect " + settings.ReadLine() + ":" + settings.ReadLine();
                 else
                 {
@@ -1185,7 +1179,6 @@ namespace CalleLia
                 }
             }
             settings.Close();
-            settings = null;
         }
 
         /// <summary>
@@ -1212,23 +1205,19 @@ namespace CalleLia
             }
 
 
-           bool bFolder =  Directory.Exists(myAppFolder);
-
-            if (!bFolder)
+            if (!Directory.Exists(myAppFolder))
                 return;
             
-            myAppFolder = Path.Combine(myAppFolder, Item);
-
-            bool file = System.IO.File.Exists(myAppFolder);
+            string skinFile = Path.Combine(myAppFolder, Item);
 
 
 
-            if (file)
+            if (System.IO.File.Exists(skinFile))
             {
                 Image BG;
                 try
                 {
-                    BG = new Bitmap(myAppFolder);
+                    BG = new Bitmap(skinFile);
                 }
                 catch (ArgumentException)
                 {
@@ -1256,15 +1245,15 @@ namespace CalleLia
         /// </summary>
         private void LaunchMAME()
         {
-            if (PathTOMAME == "" | (Gamelist_Grid.CurrentRow == null))
+            if (PathToMAME == "" | (Gamelist_Grid.CurrentRow == null))
             {
                 MessageBox.Show("NO GAME SELECTED");
                 return;
             }
 
-            int ii = Gamelist_Grid.CurrentCell.RowIndex;
+            int selectedRow = Gamelist_Grid.CurrentCell.RowIndex;
             // Header rows carry "null" and launch nothing.
-            if (machineName[ii].ToString() == "null")
+            if (machineName[selectedRow].ToString() == "null")
             {
                 PlayBump();
                 return;
@@ -1277,28 +1266,25 @@ namespace CalleLia
                 if (useSoundFx)
                     PlayPowerUp();
 
-                string arguements = "";
-
-                Process x = new Process();
-                ProcessStartInfo y = new ProcessStartInfo(PathTOMAME);
+                Process mame = new Process();
+                ProcessStartInfo startInfo = new ProcessStartInfo(PathToMAME);
 
                 // Example: a rom folder C:\roms, a rom "pacman.zip" and a BIOS folder C:\bios give
                 // "C:\roms\pacman.zip" -rompath "C:\roms";"C:\bios" followed by usersettings. The
                 // semicolon lets the emulator search both folders.
-                arguements = " \"" + PathToArcadeRoms + "\\" + romName[Gamelist_Grid.CurrentCell.RowIndex] + "\" -rompath \"" + PathToArcadeRoms + "\";\"" + PathToBIOS + "\"" + usersettings;
+                startInfo.Arguments = " \"" + PathToArcadeRoms + "\\" + romName[Gamelist_Grid.CurrentCell.RowIndex] + "\" -rompath \"" + PathToArcadeRoms + "\";\"" + PathToBIOS + "\"" + usersettings;
 
-                y.Arguments = arguements;
-                y.UseShellExecute = false;
-                y.ErrorDialog = false;
-                y.RedirectStandardError = true;
-                y.RedirectStandardInput = true;
-                y.RedirectStandardOutput = true;
+                startInfo.UseShellExecute = false;
+                startInfo.ErrorDialog = false;
+                startInfo.RedirectStandardError = true;
+                startInfo.RedirectStandardInput = true;
+                startInfo.RedirectStandardOutput = true;
 
-                x.StartInfo = y;
-                if (!StartMAME(x))
+                mame.StartInfo = startInfo;
+                if (!StartMAME(mame))
                     return;
                 // The dialog appears only if the emulator wrote anything to standard error.
-                string error = x.StandardError.ReadToEnd();
+                string error = mame.StandardError.ReadToEnd();
                 if (error.Length != 0)
                 {
                     AlertWindow MAMEError = new AlertWindow();
@@ -1312,47 +1298,41 @@ namespace CalleLia
                 if (useSoundFx)
                     PlayPowerUp();
 
-                Process x = new Process();
-                ProcessStartInfo y = new ProcessStartInfo(PathTOMAME);
-                string user_selected_item = "";
-
-                user_selected_item = Gamelist_Grid.CurrentCell.Value.ToString();
+                Process mame = new Process();
+                ProcessStartInfo startInfo = new ProcessStartInfo(PathToMAME);
+                string user_selected_item = Gamelist_Grid.CurrentCell.Value.ToString();
                 string sys_cmd = SystemCommand[Gamelist_Grid.CurrentCell.RowIndex].ToString();
-                // system_name holds the system command value, not the display name. The checks
-                // below compare it with the emulator's system names.
-                string system_name = SystemCommand[Gamelist_Grid.CurrentCell.RowIndex].ToString();
-                string compatability = CommandForSystem[Gamelist_Grid.CurrentCell.RowIndex].ToString();
+                string mediaSwitch = CommandForSystem[Gamelist_Grid.CurrentCell.RowIndex].ToString();
                 // TurboGrafx 16 CD games also mount CDSuperSystemCard.zip as a cartridge, taken
                 // from the folder remembered in T16Path.
-                if (system_name == "pce" & compatability.Trim() == "-cdrom")
+                if (sys_cmd == "pce" & mediaSwitch.Trim() == "-cdrom")
                 {
-                    y.Arguments = " " + sys_cmd + " " + CommandForSystem[Gamelist_Grid.CurrentCell.RowIndex] + " \"" + PathToConsoleRom[Gamelist_Grid.CurrentCell.RowIndex] + "\\" +  user_selected_item + "\" -cart \"" + T16Path + "\\CDSuperSystemCard.zip\" -rompath \""+  PathToBIOS+ "\"" + usersettings;
+                    startInfo.Arguments = " " + sys_cmd + " " + CommandForSystem[Gamelist_Grid.CurrentCell.RowIndex] + " \"" + PathToConsoleRom[Gamelist_Grid.CurrentCell.RowIndex] + "\\" +  user_selected_item + "\" -cart \"" + T16Path + "\\CDSuperSystemCard.zip\" -rompath \""+  PathToBIOS+ "\"" + usersettings;
                 }
-                else if (system_name == "aes" & compatability.Trim() == "-cart")
+                else if (sys_cmd == "aes" & mediaSwitch.Trim() == "-cart")
                 {
                     // AES cartridges are passed by set name without an extension, and the game's
                     // own folder is added to -rompath ahead of the BIOS folder so the emulator can
                     // find the set.
-                    string fileName = "";
-                    fileName = RemoveExtFromText(user_selected_item);
-                    y.Arguments = " " + sys_cmd + " " + CommandForSystem[Gamelist_Grid.CurrentCell.RowIndex] + " \"" + fileName + "\" -rompath \"" + PathToConsoleRom[Gamelist_Grid.CurrentCell.RowIndex] + "\\;" + PathToBIOS + "\"" + usersettings;
+                    string fileName = RemoveExtFromText(user_selected_item);
+                    startInfo.Arguments = " " + sys_cmd + " " + CommandForSystem[Gamelist_Grid.CurrentCell.RowIndex] + " \"" + fileName + "\" -rompath \"" + PathToConsoleRom[Gamelist_Grid.CurrentCell.RowIndex] + "\\;" + PathToBIOS + "\"" + usersettings;
                 }
                 else
                 {
-                    y.Arguments = " " + sys_cmd + " " + CommandForSystem[Gamelist_Grid.CurrentCell.RowIndex] + " \"" + PathToConsoleRom[Gamelist_Grid.CurrentCell.RowIndex] + "\\" + user_selected_item + "\" -rompath \""+PathToBIOS + "\"" + usersettings;
+                    startInfo.Arguments = " " + sys_cmd + " " + CommandForSystem[Gamelist_Grid.CurrentCell.RowIndex] + " \"" + PathToConsoleRom[Gamelist_Grid.CurrentCell.RowIndex] + "\\" + user_selected_item + "\" -rompath \""+PathToBIOS + "\"" + usersettings;
                 }
                                   
 
-                y.UseShellExecute = false;
-                y.ErrorDialog = false;
-                y.RedirectStandardError = true;
-                y.RedirectStandardInput = true;
-                y.RedirectStandardOutput = true;
+                startInfo.UseShellExecute = false;
+                startInfo.ErrorDialog = false;
+                startInfo.RedirectStandardError = true;
+                startInfo.RedirectStandardInput = true;
+                startInfo.RedirectStandardOutput = true;
 
-                x.StartInfo = y;
-                if (!StartMAME(x))
+                mame.StartInfo = startInfo;
+                if (!StartMAME(mame))
                     return;
-                string error = x.StandardError.ReadToEnd();
+                string error = mame.StandardError.ReadToEnd();
                 if (error.Length != 0)
                 {
                     AlertWindow MAMEError = new AlertWindow();
@@ -1369,19 +1349,19 @@ namespace CalleLia
         /// cannot fill its pipe and stop the emulator while standard error is read to the end. An
         /// emulator that cannot be started is reported, and false is returned.
         /// </summary>
-        private bool StartMAME(Process x)
+        private bool StartMAME(Process mame)
         {
             try
             {
-                x.Start();
+                mame.Start();
             }
             catch (System.ComponentModel.Win32Exception ex)
             {
-                MessageBox.Show("Unable to start MAME." + Environment.NewLine + PathTOMAME + Environment.NewLine + ex.Message);
-                x.Dispose();
+                MessageBox.Show("Unable to start MAME." + Environment.NewLine + PathToMAME + Environment.NewLine + ex.Message);
+                mame.Dispose();
                 return false;
             }
-            x.BeginOutputReadLine();
+            mame.BeginOutputReadLine();
             return true;
         }
 
@@ -1406,20 +1386,20 @@ namespace CalleLia
 
         private void PlayBeepFx()
         {   
-            SoundPlayer x = new SoundPlayer(CalleLia.Properties.Resources.Beep_time);
-            x.Play();
+            SoundPlayer player = new SoundPlayer(CalleLia.Properties.Resources.Beep_time);
+            player.Play();
         }
 
         private void PlayPowerUp()
         {
-            SoundPlayer x = new SoundPlayer(CalleLia.Properties.Resources.PowerUp);
-            x.Play();
+            SoundPlayer player = new SoundPlayer(CalleLia.Properties.Resources.PowerUp);
+            player.Play();
         }
 
         private void PlayBump()
         {
-            SoundPlayer x = new SoundPlayer(CalleLia.Properties.Resources.bump);
-            x.Play();
+            SoundPlayer player = new SoundPlayer(CalleLia.Properties.Resources.bump);
+            player.Play();
         }
 
         private void Gamelist_Grid_Click(object sender, EventArgs e)
