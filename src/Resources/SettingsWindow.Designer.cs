@@ -96,7 +96,7 @@ namespace CalleLia.Resources
             this.Grid_PathToGames = new DataGridViewTextBoxColumn();
             this.ID = new DataGridViewTextBoxColumn();
             this.Command = new DataGridViewTextBoxColumn();
-            this.Enabled = new DataGridViewTextBoxColumn();
+            this.Grid_Enabled = new DataGridViewTextBoxColumn();
             this.consolePathSelectBtn = new Button();
             this.autoframeskipOpt = new CheckBox();
             this.Label23 = new Label();
@@ -1311,7 +1311,7 @@ namespace CalleLia.Resources
             this.Grid_PathToGames,
             this.ID,
             this.Command,
-            this.Enabled});
+            this.Grid_Enabled});
             this.ConsoleGrid.DefaultCellStyle.BackColor = Color.FromArgb(33, 33, 33);
             this.ConsoleGrid.DefaultCellStyle.ForeColor = Color.LightGreen;
             this.ConsoleGrid.MultiSelect = false;
@@ -1342,11 +1342,11 @@ namespace CalleLia.Resources
             this.Command.HeaderText = "Media";
             this.Command.Width = 80;
             // 
-            // Enabled
+            // Grid_Enabled
             // 
-            this.Enabled.Name = "Enabled";
-            this.Enabled.HeaderText = "State";
-            this.Enabled.Width = 80;
+            this.Grid_Enabled.Name = "Grid_Enabled";
+            this.Grid_Enabled.HeaderText = "State";
+            this.Grid_Enabled.Width = 80;
             // 
             // consolePathSelectBtn
             // 

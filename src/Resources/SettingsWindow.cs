@@ -104,7 +104,7 @@ namespace CalleLia.Resources
         private System.Windows.Forms.DataGridViewTextBoxColumn Grid_PathToGames;
         private System.Windows.Forms.DataGridViewTextBoxColumn ID;
         private System.Windows.Forms.DataGridViewTextBoxColumn Command;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Enabled;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Grid_Enabled;
         private System.Windows.Forms.Button consolePathSelectBtn;
         internal System.Windows.Forms.Label Label25;
         internal System.Windows.Forms.Label Label26;
