@@ -19,7 +19,6 @@ namespace CalleLia.Resources
             PathToBGFXTxt.Text = parentMamePath + "\\bgfx";
             PathToBIOSTxt.Text = parentMamePath + "\\bios";
             PathToCFGTXT.Text = parentMamePath + "\\cfg";
-            PathToCheatTxt.Text = parentMamePath + "\\cheat";
             PathToDiffTxt.Text = parentMamePath + "\\diff";
             PathToHashTxt.Text = parentMamePath + "\\hash";
             PathToArtworkTxt.Text = parentMamePath + "\\artwork";
@@ -41,34 +40,30 @@ namespace CalleLia.Resources
         {
             // The system list is an embedded resource, so its name must match the default
             // namespace plus the resource path.
-            var myLibPathtxt = Assembly.GetExecutingAssembly().GetManifestResourceStream("CalleLia.Resources.Systems.txt");
-            int disabledSystems = 0;
+            var systemsStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("CalleLia.Resources.Systems.txt");
 
             try
             {
                 // The resource is read in records of five lines. A line equal to "***Stop***" in
                 // the name position ends the list before the end of the stream.
-                var myLibPathstup = new StreamReader(myLibPathtxt);
+                var systemsReader = new StreamReader(systemsStream);
                 ConsoleGrid.ForeColor = Color.LightGreen;
                 do
                 {
-                    var consoleName = myLibPathstup.ReadLine();
-                    if (consoleName == "***Stop***")
+                    var line = systemsReader.ReadLine();
+                    if (line == "***Stop***")
                         break;
                     var row = ConsoleGrid.Rows.Add();
-                    ConsoleGrid.Rows[row].Cells[0].Value = consoleName;
-                    consoleName = myLibPathstup.ReadLine();
-                    consoleName.Trim();
-                    ConsoleGrid.Rows[row].Cells[1].Value = consoleName;
-                    consoleName = myLibPathstup.ReadLine();
-                    consoleName.Trim();
-                    ConsoleGrid.Rows[row].Cells[2].Value = consoleName;
-                    consoleName = myLibPathstup.ReadLine();
+                    ConsoleGrid.Rows[row].Cells[0].Value = line;
+                    line = systemsReader.ReadLine();
+                    ConsoleGrid.Rows[row].Cells[1].Value = line;
+                    line = systemsReader.ReadLine();
+                    ConsoleGrid.Rows[row].Cells[2].Value = line;
+                    line = systemsReader.ReadLine();
                     ConsoleGrid.Rows[row].Cells[3].Value = ConsoleGrid.Rows[row].Cells[3].Value + " " +
-                                                           consoleName;
-                    consoleName = myLibPathstup.ReadLine();
-                    consoleName.Trim();
-                    ConsoleGrid.Rows[row].Cells[4].Value = consoleName;
+                                                           line;
+                    line = systemsReader.ReadLine();
+                    ConsoleGrid.Rows[row].Cells[4].Value = line;
                     // Rows whose state line is "disabled" get read-only path and system cells and
                     // a grey name, so the user cannot assign folders to them.
                     if (ConsoleGrid.Rows[row].Cells[4].Value.ToString() == "disabled")
@@ -76,10 +71,9 @@ namespace CalleLia.Resources
                         ConsoleGrid.Rows[row].Cells[3].ReadOnly = true;
                         ConsoleGrid.Rows[row].Cells[1].ReadOnly = true;
                         ConsoleGrid.Rows[row].Cells[0].Style.ForeColor = Color.DarkGray;
-                        disabledSystems++;
                     }
-                } while (!myLibPathstup.EndOfStream);
-                myLibPathstup.Dispose();
+                } while (!systemsReader.EndOfStream);
+                systemsReader.Dispose();
             }
             catch
             {
@@ -261,7 +255,7 @@ namespace CalleLia.Resources
             // file holds no keys. If a line is missing, ReadLine returns null at the end of the
             // stream and the text box gets an empty value.
             TextReader fPath = new StreamReader(datadir + "\\Paths");
-            VersioninFile = fPath.ReadLine();
+            VersionInFile = fPath.ReadLine();
             parentMamePath = fPath.ReadLine();
             PathToMameTXT.Text = fPath.ReadLine();
             PathtoGamesTxt.Text = fPath.ReadLine();
@@ -296,18 +290,18 @@ namespace CalleLia.Resources
             // Returns without changes when no Systems file has been saved.
             if (!File.Exists(datadir + "\\Systems"))
                 return;
-            TextReader fPath = new StreamReader(datadir + "\\Systems");
+            TextReader fSystems = new StreamReader(datadir + "\\Systems");
             // The first line holds the number of records, which SaveSystemGamePaths writes as the
-            // grid row count. Each record is five lines, in the order name, system, game type,
-            // game path and state.
-            var rows = Convert.ToInt32(fPath.ReadLine());
+            // grid row count. Each record is five lines, in the order name, rom path, system
+            // command, media switch and state.
+            var rows = Convert.ToInt32(fSystems.ReadLine());
             for (var i = 0; i < rows; i++)
             {
-                var systemName = fPath.ReadLine();
-                var System = fPath.ReadLine();
-                var gameType = fPath.ReadLine();
-                var gamePath = fPath.ReadLine();
-                var enabled = fPath.ReadLine();
+                var systemName = fSystems.ReadLine();
+                var romPath = fSystems.ReadLine();
+                var systemCommand = fSystems.ReadLine();
+                var mediaSwitch = fSystems.ReadLine();
+                var enabled = fSystems.ReadLine();
                 // Saved records are matched by system name against rows already filled from the
                 // bundled list. loadSystems must therefore run before this method, or there is
                 // nothing to match.
@@ -315,9 +309,9 @@ namespace CalleLia.Resources
                     if (ConsoleGrid.Rows[j].Cells[0].Value.ToString() == systemName)
                     {
                         ConsoleGrid.Rows[j].Cells[0].Value = systemName;
-                        ConsoleGrid.Rows[j].Cells[1].Value = System;
-                        ConsoleGrid.Rows[j].Cells[2].Value = gameType;
-                        ConsoleGrid.Rows[j].Cells[3].Value = gamePath;
+                        ConsoleGrid.Rows[j].Cells[1].Value = romPath;
+                        ConsoleGrid.Rows[j].Cells[2].Value = systemCommand;
+                        ConsoleGrid.Rows[j].Cells[3].Value = mediaSwitch;
                         ConsoleGrid.Rows[j].Cells[1].Style.ForeColor = Color.White;
                         // The stored state is written only to rows that were not marked "enabled"
                         // when the bundled list was loaded.
@@ -330,7 +324,7 @@ namespace CalleLia.Resources
                     }
             }
 
-            fPath.Close();
+            fSystems.Close();
             // Update and Refresh repaint the grid once all the saved values have been applied.
             ConsoleGrid.Update();
             ConsoleGrid.Refresh();
@@ -583,7 +577,7 @@ namespace CalleLia.Resources
             // fields. The version comes from the first line of the Paths file, so loadPaths must
             // run before this method. It is written with a dot, whatever the user's decimal
             // separator.
-            if (Convert.ToDouble(VersioninFile, CultureInfo.InvariantCulture) < 13.2)
+            if (Convert.ToDouble(VersionInFile, CultureInfo.InvariantCulture) < 13.2)
             {
                 settingsLine = fSettings.ReadLine();
                 settingsLine = fSettings.ReadLine();
@@ -724,7 +718,7 @@ namespace CalleLia.Resources
 
             // The aspect ratio block exists only in files whose version is above 13.5. Older files
             // end here and leave the aspect controls at their current values.
-            if (Convert.ToDouble(VersioninFile, CultureInfo.InvariantCulture) > 13.5)
+            if (Convert.ToDouble(VersionInFile, CultureInfo.InvariantCulture) > 13.5)
             {
                 settingsLine = fSettings.ReadLine();
 
@@ -756,7 +750,6 @@ namespace CalleLia.Resources
             // The reader is closed only on this path. An exception thrown above leaves the file
             // open until the object is finalized.
             fSettings.Close();
-            fSettings = null;
         }
 
         // Enable the edits
@@ -774,10 +767,8 @@ namespace CalleLia.Resources
             PathToBGFXBtn.Enabled = true;
             PathToArtworkBtn.Enabled = true;
             PathToHashBtn.Enabled = true;
-            PathToBGFXBtn.Enabled = true;
             PathToPluginsBtn.Enabled = true;
             PathToLanguageBtn.Enabled = true;
-            PathToSamplesBtn.Enabled = true;
             PathToCTRLRBtn.Enabled = true;
             PathToLooseSoftwareBtn.Enabled = true;
             PathToCrosshairBtn.Enabled = true;
@@ -798,7 +789,6 @@ namespace CalleLia.Resources
             PathToHashTxt.Enabled = true;
             PathToPluginsTxt.Enabled = true;
             PathToLanguageTxt.Enabled = true;
-            PathToSamplesTxt.Enabled = true;
             PathToCTRLRTxt.Enabled = true;
             PathToLosseSoftwareTxt.Enabled = true;
             PathToCrossHairTxt.Enabled = true;
@@ -853,22 +843,22 @@ namespace CalleLia.Resources
                 Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "TalmeniaArcade");
             Directory.CreateDirectory(datadir);
             // StreamWriter overwrites any existing Systems file completely.
-            TextWriter fPath = new StreamWriter(datadir + "\\Systems");
+            TextWriter fSystems = new StreamWriter(datadir + "\\Systems");
             // The count written is the number of rows, one record each, which both loaders read.
             var count = ConsoleGrid.Rows.Count;
-            fPath.WriteLine(count.ToString());
+            fSystems.WriteLine(count.ToString());
             for (var j = 0; j < ConsoleGrid.RowCount; j++)
             {
                 // Each row is written as five lines, in cell order 0 to 4, to match the read order
                 // in loadSystemGamePaths.
-                fPath.WriteLine(ConsoleGrid.Rows[j].Cells[0].Value);
-                fPath.WriteLine(ConsoleGrid.Rows[j].Cells[1].Value);
-                fPath.WriteLine(ConsoleGrid.Rows[j].Cells[2].Value);
-                fPath.WriteLine(ConsoleGrid.Rows[j].Cells[3].Value);
-                fPath.WriteLine(ConsoleGrid.Rows[j].Cells[4].Value);
+                fSystems.WriteLine(ConsoleGrid.Rows[j].Cells[0].Value);
+                fSystems.WriteLine(ConsoleGrid.Rows[j].Cells[1].Value);
+                fSystems.WriteLine(ConsoleGrid.Rows[j].Cells[2].Value);
+                fSystems.WriteLine(ConsoleGrid.Rows[j].Cells[3].Value);
+                fSystems.WriteLine(ConsoleGrid.Rows[j].Cells[4].Value);
             }
 
-            fPath.Close();
+            fSystems.Close();
         }
     }
 }

@@ -661,12 +661,12 @@ namespace CalleLia.Resources
                 e.SuppressKeyPress = true;
                 // Removing the path leaves just the typed arguments. Replace removes every
                 // occurrence, so the path is also dropped if it appears inside the arguments.
-                string CliCmd = lines[lines.Length - 1].ToString().Replace(PathToMameTXT.Text, "");
+                string CliCmd = lines[lines.Length - 1].Replace(PathToMameTXT.Text, "");
                 cmd.Add(CliCmd);
                 // Resetting both counters starts history browsing again from the newest command.
                 ArrowUpCount = 0;
                 IndexCount = 0;
-                Process CMD = new Process();
+                Process mame = new Process();
                 ProcessStartInfo info = new ProcessStartInfo(PathToMameTXT.Text);
                 info.Arguments = CliCmd;
                 info.UseShellExecute = false;
@@ -676,10 +676,10 @@ namespace CalleLia.Resources
                 info.RedirectStandardOutput = true;
                 
                 
-                CMD.StartInfo = info;
+                mame.StartInfo = info;
                 try
                 {
-                    CMD.Start();
+                    mame.Start();
                 }
                 catch (System.ComponentModel.Win32Exception ex)
                 {
@@ -688,18 +688,18 @@ namespace CalleLia.Resources
                     CommandTxtBox.AppendText(Environment.NewLine + Environment.NewLine + Environment.NewLine);
                     CommandTxtBox.AppendText(ex.Message + Environment.NewLine);
                     CommandTxtBox.AppendText(PathToMameTXT.Text + " ");
-                    CMD.Dispose();
+                    mame.Dispose();
                     return;
                 }
 
                 // Both streams are read at the same time to the end before WaitForExit, so
                 // neither pipe can fill while the other is read. The UI thread blocks until the
                 // process ends, so a long run freezes the window.
-                var OutRead = CMD.StandardOutput.ReadToEndAsync();
-                string Err = CMD.StandardError.ReadToEndAsync().Result;
+                var OutRead = mame.StandardOutput.ReadToEndAsync();
+                string Err = mame.StandardError.ReadToEndAsync().Result;
                 string Out = OutRead.Result;
 
-                CMD.WaitForExit();
+                mame.WaitForExit();
 
                 // When anything went to stderr only the error text is shown and stdout is dropped.
                 // In both branches a new prompt, the path plus a space, is appended.
@@ -718,7 +718,7 @@ namespace CalleLia.Resources
                 }
                 CommandTxtBox.Focus();
                 CommandTxtBox.ScrollToCaret();
-                CMD.Dispose();
+                mame.Dispose();
             }
             if (e.KeyCode == Keys.Up)
             {
@@ -786,7 +786,7 @@ namespace CalleLia.Resources
                 }
                 else
                 {
-                    lines[lines.Length - 1] = PathToMameTXT.Text + " " + ((string)cmd[IndexCount]);
+                    lines[lines.Length - 1] = PathToMameTXT.Text + " " + cmd[IndexCount];
                 }
                 ArrowUpCount = ArrowUpCount - 1;
                 if (ArrowUpCount < 0)
@@ -803,12 +803,12 @@ namespace CalleLia.Resources
             }
             if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back || e.KeyCode == Keys.Left)
             {
-                int LineIndex = CommandTxtBox.GetLineFromCharIndex(CommandTxtBox.SelectionStart);
-                int LineIndex2 = CommandTxtBox.GetFirstCharIndexFromLine(LineIndex);
+                int caretLine = CommandTxtBox.GetLineFromCharIndex(CommandTxtBox.SelectionStart);
+                int lineStart = CommandTxtBox.GetFirstCharIndexFromLine(caretLine);
                 // The prompt is the path plus one space. When the caret is at or inside that
                 // length on its line, the key is swallowed so the prefix cannot be erased or
                 // entered. For a 10-character path, positions 0 to 11 are blocked.
-                if ((CommandTxtBox.SelectionStart - LineIndex2) <= PathToMameTXT.Text.Length + 1)
+                if ((CommandTxtBox.SelectionStart - lineStart) <= PathToMameTXT.Text.Length + 1)
                 {
                     e.SuppressKeyPress = true;
                     return;

@@ -14,7 +14,7 @@ namespace CalleLia.Resources
         /// </summary>
         public string item = "";
 
-        public string VersioninFile = "";
+        public string VersionInFile = "";
         public string parentMamePath;
         public string mypath;
         public bool checkForSave;
@@ -367,10 +367,7 @@ namespace CalleLia.Resources
 
         private void SaveBtn_Click(System.Object sender, System.EventArgs e)
         {
-            // The two tests are equivalent, since an empty string always has length zero. The
-            // non-short-circuit | evaluates both sides, which is harmless here because neither
-            // side has side effects.
-            if (PathToMameTXT.Text == "" | PathToMameTXT.Text.Length == 0)
+            if (PathToMameTXT.Text == "")
             {
                 MessageBox.Show("Please set a path to MAME before saving.");
                 return;
@@ -418,11 +415,11 @@ namespace CalleLia.Resources
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 parentMamePath = Path.GetDirectoryName(ofd.FileName);
-                var item = Path.GetFileName(ofd.FileName);
+                var fileName = Path.GetFileName(ofd.FileName);
                 // This rebuilds the full path from its folder and file name with a backslash
                 // separator. For C:\emu\mame.exe it gives "C:\emu" + "\" + "mame.exe", the same
                 // text the dialog returned.
-                PathToMameTXT.Text = parentMamePath + "\\" + item;
+                PathToMameTXT.Text = parentMamePath + "\\" + fileName;
                 // Default support paths are derived only after parentMamePath is set above,
                 // because they are based on the emulator's folder. Swapping these two lines would
                 // derive them from a stale or empty folder.
