@@ -392,7 +392,7 @@ namespace CalleLia
             if (!d.Exists)
                 return;
 
-            string parentDir = "";
+            string headerSystem = "";
 
             FileInfo[] roms = d.GetFiles("*", SearchOption.AllDirectories);
             NoGamesLabel.Visible = false;
@@ -400,17 +400,17 @@ namespace CalleLia
             foreach (var romfile in roms)
             {
 
-                // --- Exlcude hidden files from listing
+                // --- Exclude hidden files from listing
                 if (romfile.Attributes.HasFlag(FileAttributes.Hidden))
                 {
                     Gamelist_Grid.Refresh();
                     continue;
                 }
 
-                // parentDir starts empty, so this is true only for the first non-hidden file of
+                // headerSystem starts empty, so this is true only for the first non-hidden file of
                 // the system. It inserts one "***** name *****" header row before that system's
                 // games. A system whose folder holds no visible files gets no header.
-                if (parentDir != sys_name)
+                if (headerSystem != sys_name)
                 {
                     Gamelist_Grid.Rows.Add();
                     Gamelist_Grid.Rows[Gamelist_Grid.RowCount - 1].Cells[0].Value = "***** " + sys_name + " *****";
@@ -460,7 +460,7 @@ namespace CalleLia
                 CommandForSystem.Add(mediaSwitch);
                 PathToConsoleRom.Add(romfile.DirectoryName);
 
-                parentDir = sys_name;
+                headerSystem = sys_name;
                 machineName.Add(sys_name);
 
                 string ext = romfile.Extension;
